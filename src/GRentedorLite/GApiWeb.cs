@@ -1,5 +1,4 @@
 using GRentedorLite.Models;
-using GRentedorLite.Services;
 
 namespace GRentedorLite
 {

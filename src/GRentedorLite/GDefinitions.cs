@@ -1,5 +1,4 @@
 using GRentedorLite.Models;
-using GRentedorLite.Services;
 using System;
 
 namespace GRentedorLite

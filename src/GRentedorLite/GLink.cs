@@ -1,4 +1,3 @@
-using GRentedorLite.Services;
 
 namespace GRentedorLite
 {
