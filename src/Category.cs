@@ -80,6 +80,14 @@ public class ViewCategoryService
 	public double PriceMellyBuy { get; set; } = 0;
 	public double PriceMellySell { get; set; } = 0;
 }
+public class CategoryRoot
+{
+	public int Id { get; set; } = 0;
+	public string Symbol { get; set; } = string.Empty;
+	public string Name { get; set; } = string.Empty;
+	public string Url { get; set; } = string.Empty;
+	public GCategoryType Type { get; set; } = GCategoryType.ArzHavaleh;
+}
 public class Category
 {
 	public static HashSet<GGeneric> CryptoType ()

@@ -36,6 +36,15 @@ public class TgjuRoot
 	public TgjuResponse response { get; set; } = new TgjuResponse();
 }
 
+public class TgjuFind_Item
+{
+	public int id { get; set; } = 0;
+	public int item_id { get; set; } = 0;
+	public string symbol { get; set; } = string.Empty;
+	public string label { get; set; } = string.Empty;
+	public string url { get; set; } = string.Empty;
+}
+
 public class TgjuFind_Response
 {
 	public List<TgjuFind_Item> items { get; set; } = new List<TgjuFind_Item>();

@@ -1,0 +1,7 @@
+namespace TgEntitie.Models
+{
+    public enum GApiType
+    {
+        Empty
+    }
+}
