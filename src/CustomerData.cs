@@ -18,7 +18,7 @@ public class CustomerData
         if (NationalSerial.Length == 10)
         {
             // The first nine digits get weights 10 down to 2. The tenth digit is the check digit.
-            // Example: "0000000012" gives 1×2 = 2.
+            // Example: "0000000019" gives 1×2 = 2.
             for (int i = 0; i < 9; i++)
             {
                 int dDtage = nMultiplier - i;
@@ -27,10 +27,9 @@ public class CustomerData
             }
         }
 
-        // A remainder of 0, 1 or 2 is the check digit itself. A remainder of 3 to 10 gives 11
-        // minus the remainder, so the check digit is never 9. In the example, 2 % 11 = 2, which
-        // matches the last digit 2.
-        if (nValue % 11 > 2)
+        // A remainder of 0 or 1 is the check digit itself. A remainder of 2 to 10 gives 11 minus
+        // the remainder. In the example, 2 % 11 = 2 and 11 - 2 = 9, which matches the last digit 9.
+        if (nValue % 11 >= 2)
         {
             nDivider = 11 - (nValue % 11);
         }
