@@ -2,10 +2,8 @@ using System.Security.Cryptography;
 
 public class HashPasword
 {
-    /// <summary>
-    /// The stored hash is the hex text of PBKDF2 with HMAC-SHA512 over the password and its salt,
-    /// 210000 iterations, 64 bytes long.
-    /// </summary>
+    // The stored hash is the hex text of PBKDF2 with HMAC-SHA512 over the password and its salt,
+    // 210000 iterations, 64 bytes long.
     const int KeySize = 64;
     const int Iterations = 210000;
 

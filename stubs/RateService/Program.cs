@@ -58,7 +58,7 @@ JsonNode Indicators(string? keys)
     var found = new JsonArray();
     foreach (var key in (keys ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
     {
-        var row = data["indicators"]!.AsArray().FirstOrDefault(P => P!["item_id"]!.ToString() == key);
+        var row = (data["indicators"] as JsonArray ?? new JsonArray()).FirstOrDefault(P => P!["item_id"]!.ToString() == key);
         if (row == null) continue;
         var indicator = row.DeepClone().AsObject();
         foreach (var (field, source) in new[] { ("p", "price"), ("h", "high"), ("l", "low") })
