@@ -46,6 +46,8 @@ JsonObject Wrap(string name, JsonNode? inner) => new() { [name] = inner };
 
 string Number(double value) => value.ToString("#,0.##", CultureInfo.InvariantCulture);
 
+string[] Codes(string? list) => (list ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries);
+
 // The items of one pack of the market list.
 JsonNode? Pack(string? id) =>
     id != null && data["packs"]?[id] is JsonArray items
@@ -56,9 +58,10 @@ JsonNode? Pack(string? id) =>
 JsonNode Indicators(string? keys)
 {
     var found = new JsonArray();
-    foreach (var key in (keys ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+    var rows = data["indicators"] as JsonArray ?? new JsonArray();
+    foreach (var key in Codes(keys))
     {
-        var row = (data["indicators"] as JsonArray ?? new JsonArray()).FirstOrDefault(P => P!["item_id"]!.ToString() == key);
+        var row = rows.FirstOrDefault(P => P!["item_id"]!.ToString() == key);
         if (row == null) continue;
         var indicator = row.DeepClone().AsObject();
         foreach (var (field, source) in new[] { ("p", "price"), ("h", "high"), ("l", "low") })
@@ -76,10 +79,10 @@ JsonNode Indicators(string? keys)
 JsonNode Coins(string? fsyms, string? tsyms)
 {
     var display = new JsonObject();
-    foreach (var coin in (fsyms ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+    foreach (var coin in Codes(fsyms))
     {
         var quotes = new JsonObject();
-        foreach (var quote in (tsyms ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+        foreach (var quote in Codes(tsyms))
         {
             if (data["coins"]?[coin]?[quote] is not JsonObject raw) continue;
             string fromSign = data["signs"]?[coin]?.ToString() ?? coin, toSign = data["signs"]?[quote]?.ToString() ?? quote;
