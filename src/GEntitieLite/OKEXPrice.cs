@@ -33,10 +33,10 @@ namespace GEntitieLite
 		public string best_ask { get; set; } = string.Empty;
 		public string best_bid { get; set; } = string.Empty;
 		public string open_24h { get; set; } = string.Empty;
-		public int high_24h { get; set; } = 0;
-		public int low_24h { get; set; } = 0;
-		public int vol_24h_pair { get; set; } = 0;
-		public int vol_24h { get; set; } = 0;
-		public int ts { get; set; } = 0;
+		public string high_24h { get; set; } = string.Empty;
+		public string low_24h { get; set; } = string.Empty;
+		public string vol_24h_pair { get; set; } = string.Empty;
+		public string vol_24h { get; set; } = string.Empty;
+		public string ts { get; set; } = string.Empty;
 	}
 }
