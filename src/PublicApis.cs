@@ -14,7 +14,7 @@ public class PublicApis
         string ServiceNameV2 = "&lang=fa";
         try
         {
-            HttpClient GetHttp = new HttpClient();
+            using HttpClient GetHttp = new HttpClient();
 
             // The thirteen requests run one after another on one client. If any single request
             // fails, the catch returns an empty string and discards everything gathered so far.
@@ -249,7 +249,7 @@ public class PublicApis
         {
             // With an empty input set the keys list is empty, and the request is still sent.
             var _Join = String.Join(",", _CategoryService.Select(P => P.ServiceCode.ToString()));
-            HttpClient _Http = new HttpClient();
+            using HttpClient _Http = new HttpClient();
             string TgjuService = UrlName + "v1/widget/tmp?keys=" + _Join;
             var Result = await _Http.GetStringAsync(TgjuService);
             _Http.Dispose();
@@ -367,7 +367,7 @@ public class PublicApis
         {
 
             var _Join = String.Join(",", _Crypto.Select(P => P.Symbol));
-            HttpClient _Http = new HttpClient();
+            using HttpClient _Http = new HttpClient();
             string CryptoCompareService = UrlName + "pricemultifull?fsyms=" + _Join + "&tsyms=" + GGeneral.DefaultCoinUSDT;
             var Result = await _Http.GetStringAsync(CryptoCompareService);
             _Http.Dispose();
@@ -447,7 +447,7 @@ public class PublicApis
         double Price = 0;
         try
         {
-            HttpClient _Http = new HttpClient();
+            using HttpClient _Http = new HttpClient();
             string TetherlandService = UrlName + "currencies";
             var Result = await _Http.GetStringAsync(TetherlandService);
             _Http.Dispose();
@@ -477,7 +477,7 @@ public class PublicApis
         double Price = 0;
         try
         {
-            HttpClient _Http = new HttpClient();
+            using HttpClient _Http = new HttpClient();
             string OKEXService = UrlName + "oapi/v1/market/ticker?symbol=" + GGeneral.DefaultCoinUSDT + "-" + GGeneral.DefaultOKEXIRT;
             var Result = await _Http.GetStringAsync(OKEXService);
             _Http.Dispose();
@@ -506,7 +506,7 @@ public class PublicApis
         try
         {
 
-            HttpClient _Http = new HttpClient();
+            using HttpClient _Http = new HttpClient();
             // The symbol and market codes are joined with no separator, unlike the request built
             // for the other exchange.
             string WallexService = UrlName + "v1/depth?symbol=" + GGeneral.DefaultCoinUSDT + GGeneral.DefaultWallexTMN;
