@@ -108,7 +108,7 @@ public class CustomerData
         {
             {0,"خارجی" }, {1, "ایرانی"}
         };
-        Collection.OrderByDescending(P => P.Key);
+        Collection = Collection.OrderByDescending(P => P.Key).ToDictionary(P => P.Key, P => P.Value);
         return Collection;
     }
 
