@@ -385,6 +385,7 @@ public class TaxData
                 Cdcd = item.Cdcd,
                 CdcdView = item.CdcdView,
                 Tax17 = item.Tax17,
+                Tinc = item.Tinc,
                 Tprdis = item.Tprdis,
                 Tdis = item.Tdis,
                 Tadis = item.Tadis,
