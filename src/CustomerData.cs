@@ -12,7 +12,7 @@ public class CustomerData
 
         int nValue = 0;
         int nMultiplier = 10;
-        int nDivider = 0;
+        int nCheckDigit = 0;
 
         // This always holds after the length check above.
         if (NationalSerial.Length == 10)
@@ -21,9 +21,7 @@ public class CustomerData
             // Example: "0000000019" gives 1×2 = 2.
             for (int i = 0; i < 9; i++)
             {
-                int dDtage = nMultiplier - i;
-                int nPrade = int.Parse(NationalSerial.Substring(i, 1)) * dDtage;
-                nValue = nValue + nPrade;
+                nValue += int.Parse(NationalSerial.Substring(i, 1)) * (nMultiplier - i);
             }
         }
 
@@ -31,14 +29,14 @@ public class CustomerData
         // the remainder. In the example, 2 % 11 = 2 and 11 - 2 = 9, which matches the last digit 9.
         if (nValue % 11 >= 2)
         {
-            nDivider = 11 - (nValue % 11);
+            nCheckDigit = 11 - (nValue % 11);
         }
         else
         {
-            nDivider = nValue % 11;
+            nCheckDigit = nValue % 11;
         }
 
-        if (!(int.Parse(NationalSerial.Substring(9, 1)) == nDivider)) { return false; }
+        if (!(int.Parse(NationalSerial.Substring(9, 1)) == nCheckDigit)) { return false; }
 
         return true;
     }
@@ -67,7 +65,7 @@ public class CustomerData
     /// </summary>
     public static Dictionary<int, string> CompanyPost()
     {
-        Dictionary<int, string> Types = new()
+        Dictionary<int, string> Posts = new()
         {
             {0, "\u00A0"},
             {1, "مدیر عامل" }, {2, "رئیس هيئت مدیره" }, {3, "رئیس هيئت مدیره - عضو علی البدل" }, {4, "نایب رئيس هيئت مدیره" },
@@ -85,8 +83,8 @@ public class CustomerData
             {99, "رئيس فدراسيون"},{100, "نایب رئيس فدراسيون"},{117, "منشی"},{119, "هيئت مديره"},{123, "مدير موسسه"},
             {124, "مدير"},{125, "دبير"},{138, "عضو و سهامدار"},{139, "غير عضو و سهامدار"},{999, "ساير"}
         };
-        Types.OrderBy(P => P.Key);
-        return Types;
+        Posts.OrderBy(P => P.Key);
+        return Posts;
     }
 
     /// <summary>

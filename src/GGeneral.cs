@@ -172,7 +172,7 @@ public class GGeneral
     /// </summary>
     public static Dictionary<int, string> Decimals()
     {
-        Dictionary<int, string> Days = new(){
+        Dictionary<int, string> Numbers = new(){
             {0, "صفر"},
             {1, "یک"},
             {2, "دو"},
@@ -190,8 +190,8 @@ public class GGeneral
 
         // OrderBy is lazy and its result is discarded, so this line has no effect; the dictionary
         // keeps the order in which the entries were inserted.
-        Days.OrderBy(P => P.Key);
-        return Days;
+        Numbers.OrderBy(P => P.Key);
+        return Numbers;
     }
     /// <summary>
     /// Replacements run in order, on one pass each. Arabic and presentation forms of kaf and yeh

@@ -11,30 +11,30 @@ public class PublicApis
         List<CategoryRoot> _Root = new List<CategoryRoot>();
 
         string TgjuService = UrlName + "v1/market/finder/list?type=dashboard&market=false&id=";
-        string ServiceNameV2 = "&lang=fa";
+        string TgjuLang = "&lang=fa";
         try
         {
-            using HttpClient GetHttp = new HttpClient();
+            using HttpClient _Http = new HttpClient();
 
             // The thirteen requests run one after another on one client. If any single request
             // fails, the catch returns an empty string and discards everything gathered so far.
-            var ArzHavale = await GetHttp.GetStringAsync(TgjuService + 28073.ToString() + ServiceNameV2);
-            var ArzAzad = await GetHttp.GetStringAsync(TgjuService + 28070.ToString() + ServiceNameV2);
-            var ArzSanaBuy = await GetHttp.GetStringAsync(TgjuService + 95956.ToString() + ServiceNameV2);
-            var ArzSanaSell = await GetHttp.GetStringAsync(TgjuService + 95957.ToString() + ServiceNameV2);
-            var ArzNimaBuy = await GetHttp.GetStringAsync(TgjuService + 95955.ToString() + ServiceNameV2);
-            var ArzNimaSell = await GetHttp.GetStringAsync(TgjuService + 95954.ToString() + ServiceNameV2);
-            var ArzMelly = await GetHttp.GetStringAsync(TgjuService + 95603.ToString() + ServiceNameV2);
-            var Gold = await GetHttp.GetStringAsync(TgjuService + 91818.ToString() + ServiceNameV2);
-            var GoldAbshode = await GetHttp.GetStringAsync(TgjuService + 91819.ToString() + ServiceNameV2);
-            var GoldMisghal = await GetHttp.GetStringAsync(TgjuService + 91820.ToString() + ServiceNameV2);
-            var GoldCoin = await GetHttp.GetStringAsync(TgjuService + 28068.ToString() + ServiceNameV2);
-            var GoldCoinTakforoshi = await GetHttp.GetStringAsync(TgjuService + 28067.ToString() + ServiceNameV2);
-            var GoldCoinParsiyan = await GetHttp.GetStringAsync(TgjuService + 79535.ToString() + ServiceNameV2);
+            var ArzHavale = await _Http.GetStringAsync(TgjuService + 28073.ToString() + TgjuLang);
+            var ArzAzad = await _Http.GetStringAsync(TgjuService + 28070.ToString() + TgjuLang);
+            var ArzSanaBuy = await _Http.GetStringAsync(TgjuService + 95956.ToString() + TgjuLang);
+            var ArzSanaSell = await _Http.GetStringAsync(TgjuService + 95957.ToString() + TgjuLang);
+            var ArzNimaBuy = await _Http.GetStringAsync(TgjuService + 95955.ToString() + TgjuLang);
+            var ArzNimaSell = await _Http.GetStringAsync(TgjuService + 95954.ToString() + TgjuLang);
+            var ArzMelly = await _Http.GetStringAsync(TgjuService + 95603.ToString() + TgjuLang);
+            var Gold = await _Http.GetStringAsync(TgjuService + 91818.ToString() + TgjuLang);
+            var GoldAbshode = await _Http.GetStringAsync(TgjuService + 91819.ToString() + TgjuLang);
+            var GoldMisghal = await _Http.GetStringAsync(TgjuService + 91820.ToString() + TgjuLang);
+            var GoldCoin = await _Http.GetStringAsync(TgjuService + 28068.ToString() + TgjuLang);
+            var GoldCoinTakforoshi = await _Http.GetStringAsync(TgjuService + 28067.ToString() + TgjuLang);
+            var GoldCoinParsiyan = await _Http.GetStringAsync(TgjuService + 79535.ToString() + TgjuLang);
 
             // All responses are already read into strings, so the client can be disposed before
             // any parsing.
-            GetHttp.Dispose();
+            _Http.Dispose();
 
             // Deserialize returns null for a JSON null body, and that category is skipped. A
             // malformed body or a missing response/items instead throws into the catch.

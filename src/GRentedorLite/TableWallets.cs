@@ -13,11 +13,11 @@ namespace GRentedorLite
         /// The field is hidden from the debugger because Award already shows the same value.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal dp = 0;
+        private decimal _Award = 0;
         /// <summary>
         /// Award is a plain pass-through over the field, with no check on what is set.
         /// </summary>
-        public decimal Award { get => dp; set => dp = value; }
+        public decimal Award { get => _Award; set => _Award = value; }
 
         public int Id { get; set; } = 0;
         public int RowNo { get; set; } = 0;
