@@ -97,7 +97,7 @@ public class GGeneral
         {
             string emailPattern = @"^(?!\.)(""([^""\r\\]|\\[""\r\\])*""|([-a-z0-9!#$%&'*+/=?^_`{|}~]|(?<!\.)\.)*)(?<!\.)@[a-z0-9][\w\.-]*[a-z0-9]\.[a-z][a-z\.]*[a-z]$";
             Regex emailRegex = new Regex(emailPattern);
-            if (!emailRegex.IsMatch(email!))
+            if (!emailRegex.IsMatch(email))
             {
                 return false;
             }

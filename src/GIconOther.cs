@@ -33,7 +33,7 @@ public static string Eitaa;
  /// </summary>
  static public HashSet<string> Icons()
         {
-			HashSet<string> icons= new HashSet<string>() { 
+			return new HashSet<string>() { 
 				nameof(Dalvevel),
 				nameof(Informatics),
 				nameof(Daneshbonyan),
@@ -56,6 +56,5 @@ public static string Eitaa;
 				nameof(Bale),
 				nameof(Eitaa)
 						};
-            return icons;
         }
 }

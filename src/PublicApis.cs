@@ -18,19 +18,19 @@ public class PublicApis
 
             // The thirteen requests run one after another on one client. If any single request
             // fails, the catch returns an empty string and discards everything gathered so far.
-            var ArzHavale = await _Http.GetStringAsync(TgjuService + 28073.ToString() + TgjuLang);
-            var ArzAzad = await _Http.GetStringAsync(TgjuService + 28070.ToString() + TgjuLang);
-            var ArzSanaBuy = await _Http.GetStringAsync(TgjuService + 95956.ToString() + TgjuLang);
-            var ArzSanaSell = await _Http.GetStringAsync(TgjuService + 95957.ToString() + TgjuLang);
-            var ArzNimaBuy = await _Http.GetStringAsync(TgjuService + 95955.ToString() + TgjuLang);
-            var ArzNimaSell = await _Http.GetStringAsync(TgjuService + 95954.ToString() + TgjuLang);
-            var ArzMelly = await _Http.GetStringAsync(TgjuService + 95603.ToString() + TgjuLang);
-            var Gold = await _Http.GetStringAsync(TgjuService + 91818.ToString() + TgjuLang);
-            var GoldAbshode = await _Http.GetStringAsync(TgjuService + 91819.ToString() + TgjuLang);
-            var GoldMisghal = await _Http.GetStringAsync(TgjuService + 91820.ToString() + TgjuLang);
-            var GoldCoin = await _Http.GetStringAsync(TgjuService + 28068.ToString() + TgjuLang);
-            var GoldCoinTakforoshi = await _Http.GetStringAsync(TgjuService + 28067.ToString() + TgjuLang);
-            var GoldCoinParsiyan = await _Http.GetStringAsync(TgjuService + 79535.ToString() + TgjuLang);
+            var ArzHavale = await _Http.GetStringAsync(TgjuService + 28073 + TgjuLang);
+            var ArzAzad = await _Http.GetStringAsync(TgjuService + 28070 + TgjuLang);
+            var ArzSanaBuy = await _Http.GetStringAsync(TgjuService + 95956 + TgjuLang);
+            var ArzSanaSell = await _Http.GetStringAsync(TgjuService + 95957 + TgjuLang);
+            var ArzNimaBuy = await _Http.GetStringAsync(TgjuService + 95955 + TgjuLang);
+            var ArzNimaSell = await _Http.GetStringAsync(TgjuService + 95954 + TgjuLang);
+            var ArzMelly = await _Http.GetStringAsync(TgjuService + 95603 + TgjuLang);
+            var Gold = await _Http.GetStringAsync(TgjuService + 91818 + TgjuLang);
+            var GoldAbshode = await _Http.GetStringAsync(TgjuService + 91819 + TgjuLang);
+            var GoldMisghal = await _Http.GetStringAsync(TgjuService + 91820 + TgjuLang);
+            var GoldCoin = await _Http.GetStringAsync(TgjuService + 28068 + TgjuLang);
+            var GoldCoinTakforoshi = await _Http.GetStringAsync(TgjuService + 28067 + TgjuLang);
+            var GoldCoinParsiyan = await _Http.GetStringAsync(TgjuService + 79535 + TgjuLang);
 
             // All responses are already read into strings, so the client can be disposed before
             // any parsing.
@@ -41,7 +41,6 @@ public class PublicApis
             TgjuFind_Root? rsHavale = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzHavale);
             if (rsHavale != null)
             {
-                GCategoryType Type = GCategoryType.ArzHavaleh;
                 // Default entries are appended after the service items, and GroupBy with First
                 // keeps the earliest item per item_id. The service's own entry therefore wins, and
                 // a default entry appears only when the service did not list that id.
@@ -52,13 +51,12 @@ public class PublicApis
                     Symbol = p.symbol.ToLower().Trim(),
                     Name = p.label.Trim(),
                     Url = p.url,
-                    Type = Type
+                    Type = GCategoryType.ArzHavaleh
                 }));
             }
             TgjuFind_Root? rsAzad = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzAzad);
             if (rsAzad != null)
             {
-                GCategoryType Type = GCategoryType.ArzAzad;
                 rsAzad.response.items.AddRange(Category.DefaultCurrency().Where(P => P.id == 28070).ToArray());
 
                 _Root.AddRange(rsAzad.response.items.GroupBy(x => x.item_id).Select(y => y.First()).Select(p => new CategoryRoot()
@@ -67,13 +65,12 @@ public class PublicApis
                     Symbol = p.symbol.ToLower().Trim(),
                     Name = p.label.Trim(),
                     Url = p.url,
-                    Type = Type
+                    Type = GCategoryType.ArzAzad
                 }));
             }
             TgjuFind_Root? rsSanaBuy = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzSanaBuy);
             if (rsSanaBuy != null)
             {
-                GCategoryType Type = GCategoryType.ArzSanaBuy;
                 // Distinct on the anonymous type compares Id, Symbol, Name and Url together. Two
                 // items with the same Id but a different label or url are both kept.
                 _Root.AddRange(rsSanaBuy.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
@@ -82,46 +79,43 @@ public class PublicApis
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.ArzSanaBuy
                 }));
             }
             TgjuFind_Root? rsSanaSell = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzSanaSell);
             if (rsSanaSell != null)
             {
-                GCategoryType Type = GCategoryType.ArzSanaSell;
                 _Root.AddRange(rsSanaSell.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.ArzSanaSell
                 }));
             }
             TgjuFind_Root? rsNimaBuy = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzNimaBuy);
             if (rsNimaBuy != null)
             {
-                GCategoryType Type = GCategoryType.ArzNimaBuy;
                 _Root.AddRange(rsNimaBuy.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.ArzNimaBuy
                 }));
             }
             TgjuFind_Root? rsNimaSell = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzNimaSell);
             if (rsNimaSell != null)
             {
-                GCategoryType Type = GCategoryType.ArzNimaSell;
                 _Root.AddRange(rsNimaSell.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.ArzNimaSell
                 }));
             }
             TgjuFind_Root? rsMelly = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(ArzMelly);
@@ -153,80 +147,74 @@ public class PublicApis
             {
                 // The three gold lists all share the Gold type, and the three coin lists share
                 // GoldCoin. Items are told apart only by Id after the final sort.
-                GCategoryType Type = GCategoryType.Gold;
                 _Root.AddRange(rsGold.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.Gold
                 }));
             }
             TgjuFind_Root? rsGoldAbshode = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(GoldAbshode);
             if (rsGoldAbshode != null)
             {
-                GCategoryType Type = GCategoryType.Gold;
                 _Root.AddRange(rsGoldAbshode.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.Gold
                 }));
             }
             TgjuFind_Root? rsGoldMisghal = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(GoldMisghal);
             if (rsGoldMisghal != null)
             {
-                GCategoryType Type = GCategoryType.Gold;
                 _Root.AddRange(rsGoldMisghal.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.Gold
                 }));
             }
 
             TgjuFind_Root? rsGoldCoin = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(GoldCoin);
             if (rsGoldCoin != null)
             {
-                GCategoryType Type = GCategoryType.GoldCoin;
                 _Root.AddRange(rsGoldCoin.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.GoldCoin
                 }));
             }
             TgjuFind_Root? rsGoldCoinTakforoshi = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(GoldCoinTakforoshi);
             if (rsGoldCoinTakforoshi != null)
             {
-                GCategoryType Type = GCategoryType.GoldCoin;
                 _Root.AddRange(rsGoldCoinTakforoshi.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.GoldCoin
                 }));
             }
             TgjuFind_Root? rsGoldCoinParsiyan = System.Text.Json.JsonSerializer.Deserialize<TgjuFind_Root>(GoldCoinParsiyan);
             if (rsGoldCoinParsiyan != null)
             {
-                GCategoryType Type = GCategoryType.GoldCoin;
                 _Root.AddRange(rsGoldCoinParsiyan.response.items.Select(p => new { Id = p.item_id, Symbol = p.symbol.ToLower().Trim(), Name = p.label.Trim(), Url = p.url }).Distinct().Select(p => new CategoryRoot()
                 {
                     Id = p.Id,
                     Symbol = p.Symbol,
                     Name = p.Name,
                     Url = p.Url,
-                    Type = Type
+                    Type = GCategoryType.GoldCoin
                 }));
             }
         }
@@ -236,7 +224,7 @@ public class PublicApis
         }
         // The result is ordered by category type and then by Id before it is serialized. Failure
         // yields an empty string rather than an empty JSON array, so callers must check for that.
-        return System.Text.Json.JsonSerializer.Serialize((_Root.OrderBy(P => P.Type).ThenBy(P => P.Id)).ToHashSet());
+        return System.Text.Json.JsonSerializer.Serialize(_Root.OrderBy(P => P.Type).ThenBy(P => P.Id).ToHashSet());
     }
 
     /// <summary>
@@ -260,7 +248,7 @@ public class PublicApis
                 // The inner join drops indicators whose item_id matches no configured ServiceCode,
                 // and it also drops configured services the response did not return. A missing
                 // related price therefore becomes 0, not an error.
-                var rsList = (from d in rsData.response.indicators
+                return (from d in rsData.response.indicators
                               join s in _CategoryService on d.item_id equals s.ServiceCode
                               select new
                               {
@@ -345,9 +333,7 @@ public class PublicApis
                                   PriceMellyBuy = CodeMaster.PriceMellyBuy ?? 0,
                                   PriceMellySell = CodeMaster.PriceMellySell ?? 0
 
-                              }).OrderBy(P => P.Type).ThenBy(P => P.RowNo).ToList();
-
-                return rsList.ToHashSet();
+                              }).OrderBy(P => P.Type).ThenBy(P => P.RowNo).ToHashSet();
             }
         }
         catch
@@ -385,7 +371,7 @@ public class PublicApis
                 if (itemJson != null) rsDictionry.Add(item.Symbol, itemJson);
             }
 
-            var _List = (from d in rsDictionry
+            return (from d in rsDictionry
                          join s in _Crypto on d.Key equals s.Symbol
                          select new ViewCrypto()
                          {
@@ -427,9 +413,7 @@ public class PublicApis
                              cCirculatingSupplyMktcap = d.Value.CIRCULATINGSUPPLYMKTCAP,
                              cTotalvolume24H = d.Value.TOTALVOLUME24H,
                              cTotalvolume24HTo = d.Value.TOTALVOLUME24HTO
-                         }).OrderBy(P => P.RowNo).ToList();
-
-            return _List.ToHashSet();
+                         }).OrderBy(P => P.RowNo).ToHashSet();
         }
         catch
         {

@@ -15,7 +15,7 @@ namespace GRentedorLite
         /// <summary>/// صرافی والکس /// </summary>
         public string WallexService { get; set; } = string.Empty;
        /// <summary>/// صرافی اوکسی/// </summary>
-        public string OKEXService { get; set; } = string.Empty!;
+        public string OKEXService { get; set; } = string.Empty;
         /// <summary>/// محاسبه مالیات /// </summary>
         public string TaxApi { get; set; } = string.Empty;
     
