@@ -12,14 +12,14 @@ public class VerificationSEA
     /// A plain public field rather than a property, so it can be decremented in place while the
     /// timer runs.
     /// </summary>
-    public double SmsSeconds = 90;
+    public double SmsSeconds = ResourceLabel.TimerAwait;
     public bool SmsIsRun { get; set; } = false;
     public string SmsTitle { get; set; } = string.Empty;
     public string SmsGetCode { get; set; } = string.Empty;
     public string SmsPostCode { get; set; } = string.Empty;
 	public string GoogleGetCode { get; set; } = string.Empty;
 	public PeriodicTimer EmailTimer = new PeriodicTimer(TimeSpan.FromSeconds(1));
-    public double EmailSeconds = 90;
+    public double EmailSeconds = ResourceLabel.TimerAwait;
     public bool EmailIsRun { get; set; } = false;
     public string EmailTitle { get; set; } = string.Empty;
     public string EmailGetCode { get; set; } = string.Empty;
