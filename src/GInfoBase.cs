@@ -13,9 +13,6 @@ public class GInfoBase
     /// </summary>
     public string Name { get; set; } = string.Empty;
 
-    /// <summary>
-    /// This property has no summary, unlike the others in this class.
-    /// </summary>
     public string Structure { get; set; } = string.Empty;
 
     /// <summary>

@@ -60,8 +60,5 @@ public class GSms
     /// پترن ارسال پیامک تائید عملیات
     /// </summary>
     public string PatternVerification { get; set; } = "";
-    /// <summary>
-    /// Defaults to empty like the other patterns, but it has no summary.
-    /// </summary>
     public string PatternAccountChangeSuccess { get; set; } = "";
 }

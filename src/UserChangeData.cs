@@ -15,9 +15,6 @@ public class UserChangeData
     public string Password { get; set; } = string.Empty;
     public string PasswordRepeat { get; set; } = string.Empty;
     public string PasswordOld { get; set; } = string.Empty;
-    /// <summary>
-    /// Uses an empty literal, which is the same value as string.Empty in the other members.
-    /// </summary>
     public string GoogleKey { get; set; } = "";
     public int RoleId { get; set; } = 0;
 }
